@@ -11,7 +11,7 @@ namespace WebParts
         protected void Page_Load(object sender, EventArgs e)
         {
             // Runs on every load, so design mode is re-applied on each request and postback.
-            WebPartManager1.DisplayMode = WebPartManager1.SupportedDisplayModes["DesignDisplayMode"];
+            WebPartManager1.DisplayMode = WebPartManager1.SupportedDisplayModes["Design"];
         }
     }
 }
